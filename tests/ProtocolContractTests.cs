@@ -53,14 +53,17 @@ public class ProtocolContractTests
         GASCreateRoomReq room = RoundTrip(new GASCreateRoomReq { nRoleID = 1, stRoomGeneralInfo = new RoomGeneralInfo() }, "08011A00");
         Assert.Null(room.stEnterRoomInfo);
         Assert.NotNull(room.stRoomGeneralInfo);
-        SGSArenaResp arena = RoundTrip(new SGSArenaResp { opt = 3, personalInfo = new ArenaPersonalInfo() }, "10032200");
+        SGSArenaResp arena = new SGSArenaResp { opt = 3, personalInfo = new ArenaPersonalInfo() };
+        arena.prizes.AddRange(new[] { new ItemBase(), new ItemBase() });
+        arena = RoundTrip(arena, "100322002A002A00");
         Assert.Equal(3, arena.opt);
         Assert.NotNull(arena.personalInfo);
+        Assert.Equal(2, arena.prizes.Count);
 
-        // RLS.
-        RLSSendGiftToFriendNoti gift = RoundTrip(new RLSSendGiftToFriendNoti { senderName = "A", arrGiftList = new ItemBase(), nAnimationType = 4 }, "1201412A003004");
+        // RLS: two gifts, each with its own content (field 1 of ItemBase: 7, then 8).
+        RLSSendGiftToFriendNoti gift = RoundTrip(Decode<RLSSendGiftToFriendNoti>("1201412A0208072A0208083004"), "1201412A0208072A0208083004");
         Assert.Equal("A", gift.senderName);
-        Assert.NotNull(gift.arrGiftList);
+        Assert.Equal(2, gift.arrGiftList.Count);
         Assert.Equal(4, gift.nAnimationType);
 
         // Events and info contracts.

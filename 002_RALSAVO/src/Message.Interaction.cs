@@ -220,16 +220,14 @@ namespace RALSAVO
     private void ResetreceiverName() { receiverNameSpecified = false; }
     
     /// <summary>
-    /// This field holds a single ItemBase, not a list, unlike the request's arrGiftList. It has no
-    /// Specified flag; a null reference is simply not written.
+    /// The gifts sent, as in the request's arrGiftList. As a repeated field it has no Specified
+    /// flag; an empty list is not written.
     /// </summary>
-    private ItemBase _arrGiftList;
+    private readonly global::System.Collections.Generic.List<ItemBase> _arrGiftList = new global::System.Collections.Generic.List<ItemBase>();
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"arrGiftList", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
-    public ItemBase arrGiftList
+    public global::System.Collections.Generic.List<ItemBase> arrGiftList
     {
       get { return _arrGiftList; }
-      set { _arrGiftList = value; }
     }
     /// <summary>
     /// Unlike the error codes, this field uses plain TwosComplement. A negative value therefore

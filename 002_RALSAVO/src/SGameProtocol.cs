@@ -629,16 +629,13 @@ namespace RALSAVO
         }
 
         /// <summary>
-        /// This is a single ItemBase despite the plural name. It is null when no prize was
-        /// included.
+        /// Empty when no prize was included.
         /// </summary>
-        private ItemBase _prizes = null;
-        [DefaultValue(null)]
+        private readonly List<ItemBase> _prizes = new List<ItemBase>();
         [ProtoMember(5, IsRequired = false, Name = @"prizes", DataFormat = DataFormat.Default)]
-        public ItemBase prizes
+        public List<ItemBase> prizes
         {
             get { return _prizes; }
-            set { _prizes = value; }
         }
 
         /// <summary>
